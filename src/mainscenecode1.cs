@@ -2,6 +2,12 @@ using UnityEngine;
 
 public partial class mainscenecode1 : MonoBehaviour
 {
+	int tmpTogg;
+	// Unity creates this serialized style with the object; here the field does.
+	public GUIStyle guiStyle4 = new GUIStyle ();
+	// The scene sets this skin.
+	public GUISkin testGUIskin;
+
 	// Use this for initialization
 	void Start ()
 	{
