@@ -24,7 +24,7 @@ public partial class mainscenecode1 : MonoBehaviour
 		// The screen width is captured before AdjScale runs, so that call can read a width taken
 		// in this same frame.
 		pubvar.myScreenW = Screen.width;
-		xxx.AdjScale ();
+		guitools.AdjScale ();
 		// The word table is filled one entry at a time from index 1 to 505, and index 0 is never
 		// written here. Each entry sets the same seven parallel arrays (wid, engword, chnword, fn,
 		// avoiditems, rankx, preferitems), so a new entry must set all seven at one shared index.
@@ -4117,14 +4117,14 @@ public partial class mainscenecode1 : MonoBehaviour
 		tmpTogg = 0;
 		// Five opaque 2x2 textures are built from Color32 values, each channel 0 to 255 with alpha
 		// 255.
-		pubvar.aa1 = xxx.MakeTex (2, 2, new Color32 (200, 200, 200, 255));
-		pubvar.aa2 = xxx.MakeTex (2, 2, new Color32 (243, 246, 250, 255));
-		pubvar.aa3 = xxx.MakeTex (2, 2, new Color32 (227, 238, 252, 255));
-		pubvar.aa4 = xxx.MakeTex (2, 2, new Color32 (236, 230, 222, 255));
-		pubvar.aa5 = xxx.MakeTex (2, 2, new Color32 (242, 242, 242, 255));
+		pubvar.aa1 = guitools.MakeTex (2, 2, new Color32 (200, 200, 200, 255));
+		pubvar.aa2 = guitools.MakeTex (2, 2, new Color32 (243, 246, 250, 255));
+		pubvar.aa3 = guitools.MakeTex (2, 2, new Color32 (227, 238, 252, 255));
+		pubvar.aa4 = guitools.MakeTex (2, 2, new Color32 (236, 230, 222, 255));
+		pubvar.aa5 = guitools.MakeTex (2, 2, new Color32 (242, 242, 242, 255));
 		// This texture uses Color with 0 to 1 floats instead of Color32. Here the green channel is
 		// full and the alpha is 0.5, so it is drawn half-transparent.
-		pubvar.aa6 = xxx.MakeTex (2, 2, new Color (0, 1.0f, 0, 0.5f));
+		pubvar.aa6 = guitools.MakeTex (2, 2, new Color (0, 1.0f, 0, 0.5f));
 		// guiStyle4 uses one texture per button state: aa4 at rest, aa5 on hover and aa3 while
 		// pressed. These must be created above before they are assigned here.
 		guiStyle4.normal.background = pubvar.aa4;

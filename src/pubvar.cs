@@ -11,7 +11,7 @@ public static class pubvar
 	// The demo edition's share of the table.
 	public static int halfTotalNumVoc = TotalNumVoc / 2;
 	public static int myint, myinttmp, xmode, myScreenW;
-	// The GUI's scale, which xxx.AdjScale computes from myScreenW.
+	// The GUI's scale, which guitools.AdjScale computes from myScreenW.
 	public static float myScale;
 	public static string stringOfEmail, stringOfPwd;
 	public static Texture2D aa1, aa2, aa3, aa4, aa5, aa6;

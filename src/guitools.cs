@@ -1,6 +1,7 @@
 using UnityEngine;
 
-public static class xxx
+// The GUI's helpers, shared by the scenes.
+public static class guitools
 {
 	// The screens are laid out for a width of 1024 pixels; myScale fits them to myScreenW.
 	public static void AdjScale ()
